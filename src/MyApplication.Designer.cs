@@ -29,5 +29,11 @@ namespace VBTest.My
             }
             MyProject.Application.Run(Args);
         }
+
+        [System.Diagnostics.DebuggerStepThrough()]
+        protected override void OnCreateMainForm()
+        {
+            this.MainForm = new System.Windows.Forms.Form();
+        }
     }
 }
