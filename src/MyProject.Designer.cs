@@ -5,5 +5,6 @@ namespace VBTest.My
     static class MyProject
     {
         internal static readonly MyApplication Application = new MyApplication();
+        internal static readonly MyComputer Computer = new MyComputer();
     }
 }

@@ -21,5 +21,11 @@ namespace VBTest.Tests
             Assert.True(shown);
             Assert.Equal(new[] { "one", "two" }, MyProject.Application.CommandLineArgs);
         }
+
+        [Fact]
+        public void ComputerReachesTheMachine()
+        {
+            Assert.Equal(System.Environment.MachineName, MyProject.Computer.Name);
+        }
     }
 }
